@@ -96,55 +96,89 @@ namespace ESRI.ArcGIS.SurveyExt {
 	/// Each delegate mirrors one event method with the same parameters, so a signature change in
 	/// the interface must be repeated in its delegate.
 	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void ISurveyEditorEvents_TargetSurveyChangedEventHandler();
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void ISurveyEditorEvents_ActiveResultSetChangedEventHandler();
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void ISurveyEditorEvents_ActiveObjectChangedEventHandler();
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void ISurveyEditorEvents_ResultSetStackChangedEventHandler();
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void ISurveyEditorEvents_OnStartEditingEventHandler();
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void ISurveyEditorEvents_OnStopEditingEventHandler([In] bool Save);
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void ISurveyEditorEvents_OnSaveEditsEventHandler();
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void ISurveyEditorEvents_OnUndoEventHandler();
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void ISurveyEditorEvents_OnRedoEventHandler();
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void ISurveyEditorEvents_OnAbortEventHandler();
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void ISurveyEditorEvents_ExplorerStateChangedEventHandler();
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void ISurveyEditorEvents_UOMFormatChangedEventHandler([In] esriSurveyUOMType Type);
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void ISurveyEditorEvents_SpatialReferenceChangedEventHandler();
+	
+	/// <summary>
+	/// What callers subscribe through; the runtime creates the provider named here with the
+	/// source object.
+	/// </summary>
+	[ComEventInterface(typeof(ISurveyEditorEvents), typeof(ISurveyEditorEvents_EventProvider))]
+	public interface ISurveyEditorEvents_Event {
+		
+		void add_SpatialReferenceChanged(ISurveyEditorEvents_SpatialReferenceChangedEventHandler handler);
+		void remove_SpatialReferenceChanged(ISurveyEditorEvents_SpatialReferenceChangedEventHandler handler);
+		
+		void add_UOMFormatChanged(ISurveyEditorEvents_UOMFormatChangedEventHandler handler);
+		void remove_UOMFormatChanged(ISurveyEditorEvents_UOMFormatChangedEventHandler handler);
+		
+		void add_ExplorerStateChanged(ISurveyEditorEvents_ExplorerStateChangedEventHandler handler);
+		void remove_ExplorerStateChanged(ISurveyEditorEvents_ExplorerStateChangedEventHandler handler);
+		
+		void add_OnAbort(ISurveyEditorEvents_OnAbortEventHandler handler);
+		void remove_OnAbort(ISurveyEditorEvents_OnAbortEventHandler handler);
+		
+		void add_OnRedo(ISurveyEditorEvents_OnRedoEventHandler handler);
+		void remove_OnRedo(ISurveyEditorEvents_OnRedoEventHandler handler);
+		
+		void add_OnUndo(ISurveyEditorEvents_OnUndoEventHandler handler);
+		void remove_OnUndo(ISurveyEditorEvents_OnUndoEventHandler handler);
+		
+		void add_OnSaveEdits(ISurveyEditorEvents_OnSaveEditsEventHandler handler);
+		void remove_OnSaveEdits(ISurveyEditorEvents_OnSaveEditsEventHandler handler);
+		
+		void add_OnStopEditing(ISurveyEditorEvents_OnStopEditingEventHandler handler);
+		void remove_OnStopEditing(ISurveyEditorEvents_OnStopEditingEventHandler handler);
+		
+		void add_OnStartEditing(ISurveyEditorEvents_OnStartEditingEventHandler handler);
+		void remove_OnStartEditing(ISurveyEditorEvents_OnStartEditingEventHandler handler);
+		
+		void add_ResultSetStackChanged(ISurveyEditorEvents_ResultSetStackChangedEventHandler handler);
+		void remove_ResultSetStackChanged(ISurveyEditorEvents_ResultSetStackChangedEventHandler handler);
+		
+		void add_ActiveObjectChanged(ISurveyEditorEvents_ActiveObjectChangedEventHandler handler);
+		void remove_ActiveObjectChanged(ISurveyEditorEvents_ActiveObjectChangedEventHandler handler);
+		
+		void add_ActiveResultSetChanged(ISurveyEditorEvents_ActiveResultSetChangedEventHandler handler);
+		void remove_ActiveResultSetChanged(ISurveyEditorEvents_ActiveResultSetChangedEventHandler handler);
+		
+		void add_TargetSurveyChanged(ISurveyEditorEvents_TargetSurveyChangedEventHandler handler);
+		void remove_TargetSurveyChanged(ISurveyEditorEvents_TargetSurveyChangedEventHandler handler);
+	}
 }

@@ -880,6 +880,29 @@ namespace ESRI.ArcGIS.SurveyExt {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.UCOMIConnectionPointContainer)(obj));
         }
 
+        /// <summary>
+        /// Unadvises every helper still advised and releases the connection point, so nothing
+        /// stays connected on the COM object once the provider is disposed.
+        /// </summary>
+        private void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    int iEventSinkCount = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < iEventSinkCount); i++) {
+                        ISurveyEditorEvents_SinkHelper pSinkHelper = ((ISurveyEditorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        this.m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose() {
             this.Finalize();
             System.GC.SuppressFinalize(this);
