@@ -190,12 +190,10 @@ namespace ESRI.ArcGIS.SurveyExt
     /// methods can be exposed as .NET events, and their signatures must match the methods one for
     /// one, including the BStr marshalling of TaskDescription.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IComputationDependencyEvents_OnTaskFinishedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string TaskDescription);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IComputationDependencyEvents_OnTaskStartedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string TaskDescription);
 
     [Guid("5CDFED84-59B5-471E-9AC8-19C187BE2CEF")]

@@ -289,7 +289,6 @@ namespace ESRI.ArcGIS.SurveyExt {
     /// events, and each signature must match its callback exactly.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IReportInfoEvents_SourceObjectChangedEventHandler([In] bool DisablePreviewSave);
 
     [ComImport]
@@ -379,15 +378,12 @@ namespace ESRI.ArcGIS.SurveyExt {
     }
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IRelEvents_OnCreateRelEventHandler([In] int SurveyID, [In] esriSurveyObjectType RelObjectType, [In] int CompositeObjectID, [In] int CompositeClassID, [In] int PartObjectID, [In] int PartClassID, [In] int Role, [In] bool Active);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IRelEvents_OnDeleteRelEventHandler([In] int SurveyID, [In] esriSurveyObjectType RelObjectType, [In] int CompositeObjectID, [In] int CompositeClassID, [In] int PartObjectID, [In] int PartClassID, [In] int Role);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void IRelEvents_OnChangeRelEventHandler([In] int SurveyID, [In] esriSurveyObjectType RelObjectType, [In] int CompositeObjectID, [In] int CompositeClassID, [In] int OrigPartObjectID, [In] int OrigPartClassID, [In] int OrigRole, [In] int NewPartObjectID, [In] int NewClassID, [In] int NewRole, [In] bool NewActive);
 
     [ComImport]

@@ -202,8 +202,14 @@ namespace ESRI.ArcGIS.SurveyExt {
 	/// event for NetworkSurveyChanged.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void ISurveyAnalystEvents_NetworkSurveyChangedEventHandler();
+
+	[ComEventInterface(typeof(ISurveyAnalystEvents), typeof(ISurveyAnalystEvents_EventProvider))]
+	public interface ISurveyAnalystEvents_Event
+	{
+		void add_NetworkSurveyChanged(ISurveyAnalystEvents_NetworkSurveyChangedEventHandler handler);
+		void remove_NetworkSurveyChanged(ISurveyAnalystEvents_NetworkSurveyChangedEventHandler handler);
+	}
 
 	/// <summary>
 	/// Survey class as an IDataset. The inherited members are redeclared in the same order as in

@@ -198,6 +198,29 @@ namespace ESRI.ArcGIS.SurveyExt {
         }
         
         /// <summary>
+        /// Unadvises every helper still advised and releases the connection point, so nothing
+        /// stays connected on the COM object once the provider is disposed.
+        /// </summary>
+        private void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint != null)) {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        ILayerEventsEx_SinkHelper helper = ((ILayerEventsEx_SinkHelper)(m_aEventSinkHelpers[index]));
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
         /// Runs the finalization cleanup now and then tells the garbage collector not to run it a
         /// second time.
         /// </summary>
@@ -491,6 +514,29 @@ namespace ESRI.ArcGIS.SurveyExt {
             }
         }
         
+        /// <summary>
+        /// Unadvises every helper still advised and releases the connection point, so nothing
+        /// stays connected on the COM object once the provider is disposed.
+        /// </summary>
+        private void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint != null)) {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        ISurveyObjectIdentEvents_SinkHelper helper = ((ISurveyObjectIdentEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
         public void Dispose() {
             Finalize();
             System.GC.SuppressFinalize(this);
@@ -713,6 +759,29 @@ namespace ESRI.ArcGIS.SurveyExt {
             }
         }
         
+        /// <summary>
+        /// Unadvises every helper still advised and releases the connection point, so nothing
+        /// stays connected on the COM object once the provider is disposed.
+        /// </summary>
+        private void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint != null)) {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        ISurveyClassEvents_SinkHelper helper = ((ISurveyClassEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
         public void Dispose() {
             Finalize();
             System.GC.SuppressFinalize(this);
@@ -816,6 +885,29 @@ namespace ESRI.ArcGIS.SurveyExt {
             }
         }
         
+        /// <summary>
+        /// Unadvises every helper still advised and releases the connection point, so nothing
+        /// stays connected on the COM object once the provider is disposed.
+        /// </summary>
+        private void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint != null)) {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        ISurveyManagerEvents_SinkHelper helper = ((ISurveyManagerEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
         public void Dispose() {
             Finalize();
             System.GC.SuppressFinalize(this);
@@ -911,6 +1003,29 @@ namespace ESRI.ArcGIS.SurveyExt {
                     if ((count <= index)) {
                         isDone = true;
                     }
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Unadvises every helper still advised and releases the connection point, so nothing
+        /// stays connected on the COM object once the provider is disposed.
+        /// </summary>
+        private void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint != null)) {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1)) {
+                        ISurveyAnalystEvents_SinkHelper helper = ((ISurveyAnalystEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
                 }
             }
             finally {

@@ -7,14 +7,11 @@ namespace ESRI.ArcGIS.SurveyExt
 	/// These delegates are managed-only event shapes and are hidden from COM by ComVisible(false).
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void ILayerEventsEx_DataSourceChangedEventHandler();
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void ILayerEventsEx_DrawingPropsChangedEventHandler();
 
-	[TypeLibType(16)]
 	[ComVisible(false)]
 	public delegate void ILayerEvents_VisibilityChangedEventHandler([In] bool currentState);
 
@@ -33,5 +30,14 @@ namespace ESRI.ArcGIS.SurveyExt
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void DataSourceChanged();
+	}
+
+	[ComEventInterface(typeof(ILayerEventsEx), typeof(ILayerEventsEx_EventProvider))]
+	public interface ILayerEventsEx_Event
+	{
+		void add_DataSourceChanged(ILayerEventsEx_DataSourceChangedEventHandler handler);
+		void remove_DataSourceChanged(ILayerEventsEx_DataSourceChangedEventHandler handler);
+		void add_DrawingPropsChanged(ILayerEventsEx_DrawingPropsChangedEventHandler handler);
+		void remove_DrawingPropsChanged(ILayerEventsEx_DrawingPropsChangedEventHandler handler);
 	}
 }

@@ -8,37 +8,29 @@ namespace ESRI.ArcGIS.SurveyExt
 	/// managed subscribers receive the same arguments.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void ILinkConflictWindowEvents_OnKeyDownEventHandler([In] int Key, [In] int Shift);
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void ILinkConflictWindowEvents_OnKeyUpEventHandler([In] int Key, [In] int Shift);
 
 	/// <summary>
 	/// Mouse handlers carry button and shift state plus X and Y coordinates, all as 32-bit ints.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void ILinkConflictWindowEvents_OnMouseDownEventHandler([In] int Button, [In] int Shift, [In] int X, [In] int Y);
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void ILinkConflictWindowEvents_OnMouseMoveEventHandler([In] int Button, [In] int Shift, [In] int X, [In] int Y);
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void ILinkConflictWindowEvents_OnMouseUpEventHandler([In] int Button, [In] int Shift, [In] int X, [In] int Y);
 
-	[TypeLibType(16)]
 	[ComVisible(false)]
 	public delegate void ILinkConflictWindowEvents_OnWindowCreatedEventHandler();
 
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void ILinkConflictWindowEvents_OnWindowDestroyedEventHandler();
 
-	[TypeLibType(16)]
 	[ComVisible(false)]
 	public delegate void ILinkConflictWindowEvents_OnWindowRefreshedEventHandler();
 

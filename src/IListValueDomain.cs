@@ -1,5 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using ESRI.ArcGIS.Geodatabase;
 
 namespace ESRI.ArcGIS.SurveyExt
 {

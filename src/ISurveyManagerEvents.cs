@@ -27,6 +27,12 @@ namespace ESRI.ArcGIS.SurveyExt
 	/// event.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void ISurveyManagerEvents_SelectionChangedEventHandler();
+
+	[ComEventInterface(typeof(ISurveyManagerEvents), typeof(ISurveyManagerEvents_EventProvider))]
+	public interface ISurveyManagerEvents_Event
+	{
+		void add_SelectionChanged(ISurveyManagerEvents_SelectionChangedEventHandler handler);
+		void remove_SelectionChanged(ISurveyManagerEvents_SelectionChangedEventHandler handler);
+	}
 }

@@ -43,18 +43,27 @@ namespace ESRI.ArcGIS.SurveyExt
 	/// match the event methods exactly.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void ISurveyObjectIdentEvents_ClassSelectionChangedEventHandler();
 
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void ISurveyObjectIdentEvents_EnterFocusEventHandler();
 
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void ISurveyObjectIdentEvents_FieldChangedEventHandler([In] int FieldIndex);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void ISurveyObjectIdentEvents_KillFocusEventHandler();
+
+	[ComEventInterface(typeof(ISurveyObjectIdentEvents), typeof(ISurveyObjectIdentEvents_EventProvider))]
+	public interface ISurveyObjectIdentEvents_Event
+	{
+		void add_KillFocus(ISurveyObjectIdentEvents_KillFocusEventHandler handler);
+		void remove_KillFocus(ISurveyObjectIdentEvents_KillFocusEventHandler handler);
+		void add_EnterFocus(ISurveyObjectIdentEvents_EnterFocusEventHandler handler);
+		void remove_EnterFocus(ISurveyObjectIdentEvents_EnterFocusEventHandler handler);
+		void add_FieldChanged(ISurveyObjectIdentEvents_FieldChangedEventHandler handler);
+		void remove_FieldChanged(ISurveyObjectIdentEvents_FieldChangedEventHandler handler);
+		void add_ClassSelectionChanged(ISurveyObjectIdentEvents_ClassSelectionChangedEventHandler handler);
+		void remove_ClassSelectionChanged(ISurveyObjectIdentEvents_ClassSelectionChangedEventHandler handler);
+	}
 }

@@ -29,15 +29,11 @@ namespace ESRI.ArcGIS.SurveyExt
 		/// Returns the survey point data (read-only)
 		/// with a zero-based index and the survey point class ID and point ID.
 		/// </summary>
+		// PointClassID and PointObjectID are in/out refs: the call can overwrite them with the
+		// class and object IDs for the entry at Index.
 		[DispId(1610678273)]
-		[IndexerName("Data")]
-		ISurveyPoint this[[In]int Index, [In, Out] ref int PointClassID, [In, Out] ref int PointObjectID]
-		{
-			// PointClassID and PointObjectID are in/out refs: the call can overwrite them with the
-			// class and object IDs for the entry at Index.
-			[DispId(1610678273)]
-			[return: MarshalAsAttribute(UnmanagedType.Interface)]
-			get;
-		}
+		[MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		ISurveyPoint get_Data([In]int Index, [In, Out] ref int PointClassID, [In, Out] ref int PointObjectID);
 	}
 }

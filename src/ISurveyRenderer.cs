@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using ESRI.ArcGIS.Controls;
 using ESRI.ArcGIS.SystemUI;
 using ESRI.ArcGIS.Geodatabase;
 using ESRI.ArcGIS.esriSystem;

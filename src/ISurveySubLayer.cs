@@ -6,9 +6,7 @@ using ESRI.ArcGIS.Display;
 using ESRI.ArcGIS.Geometry;
 using ESRI.ArcGIS.Geodatabase;
 using ESRI.ArcGIS.esriSystem;
-using ESRI.ArcGIS.Controls;
 using ESRI.ArcGIS.Catalog;
-using ESRI.ArcGIS.ADF;
 
 namespace ESRI.ArcGIS.SurveyExt
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using ESRI.ArcGIS.DataManagementUI;
 using ESRI.ArcGIS.Geodatabase;
 using ESRI.ArcGIS.Geometry;
-using ESRI.ArcGIS.CartoUI.COGO;
 
 namespace ESRI.ArcGIS.SurveyExt
 {

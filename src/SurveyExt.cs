@@ -122,6 +122,78 @@ namespace ESRI.ArcGIS.SurveyExt
         esriSurveyComputeOrientationAndSideshots = 3
 	} //enum esriSurveyTacheometryComputationMethod{}
 
+	public enum esriSurveyAdjustmentObservationType
+	{
+	} //enum esriSurveyAdjustmentObservationType{}
+
+	public enum esriSurveyAdjustmentUnknownType
+	{
+	} //enum esriSurveyAdjustmentUnknownType{}
+
+	public enum esriSurveyAngleFeedbackPhase
+	{
+	} //enum esriSurveyAngleFeedbackPhase{}
+
+	public enum esriSurveyCircleFeedbackPhase
+	{
+	} //enum esriSurveyCircleFeedbackPhase{}
+
+	public enum esriSurveyComputationDependencySortType
+	{
+	} //enum esriSurveyComputationDependencySortType{}
+
+	public enum esriSurveyComputationInfoStateType
+	{
+	} //enum esriSurveyComputationInfoStateType{}
+
+	public enum esriSurveyComputationStateFlag
+	{
+	} //enum esriSurveyComputationStateFlag{}
+
+	public enum esriSurveyCreateGeometryType
+	{
+	} //enum esriSurveyCreateGeometryType{}
+
+	public enum esriSurveyFeatureVertexState
+	{
+	} //enum esriSurveyFeatureVertexState{}
+
+	public enum esriSurveyFeatureVertexSymbolType
+	{
+	} //enum esriSurveyFeatureVertexSymbolType{}
+
+	public enum esriSurveyLinkConflictType
+	{
+	} //enum esriSurveyLinkConflictType{}
+
+	public enum esriSurveyModelDependencyType
+	{
+	} //enum esriSurveyModelDependencyType{}
+
+	public enum esriSurveyObjectDataState
+	{
+	} //enum esriSurveyObjectDataState{}
+
+	public enum esriSurveyObjectEditingState
+	{
+	} //enum esriSurveyObjectEditingState{}
+
+	public enum esriSurveyObjectType
+	{
+	} //enum esriSurveyObjectType{}
+
+	public enum esriSurveyObservationType
+	{
+	} //enum esriSurveyObservationType{}
+
+	public enum esriSurveyResultSetType
+	{
+	} //enum esriSurveyResultSetType{}
+
+	public enum esriSurveyResultSetViewMode
+	{
+	} //enum esriSurveyResultSetViewMode{}
+
 	#endregion //Enums
 
 } //namespace{}

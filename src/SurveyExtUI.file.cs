@@ -14,6 +14,7 @@ namespace ESRI.ArcGIS.SurveyExt
 	/// <summary>
 	/// Interface IPropertyEditEvents_Event
 	/// </summary>
+	[System.Runtime.InteropServices.ComEventInterface(typeof(IPropertyEditEvents), typeof(IPropertyEditEvents_EventProvider))]
 	public interface IPropertyEditEvents_Event
 	{
 		void add_ValidateProperty(IPropertyEditEvents_ValidatePropertyEventHandler handler);
@@ -230,20 +231,9 @@ namespace ESRI.ArcGIS.SurveyExt
 	}
 
 	/// <summary>
-	/// Delegate for the IUOMControlEvents.KillFocus event.
-	/// </summary>
-	public delegate void IUOMControlEvents_KillFocusEventHandler();
-	/// <summary>
-	/// Delegate for the IUOMControlEvents.EnterFocus event.
-	/// </summary>
-	public delegate void IUOMControlEvents_EnterFocusEventHandler();
-	/// <summary>
-	/// Delegate for the IUOMControlEvents.ValueChanged event.
-	/// </summary>
-	public delegate void IUOMControlEvents_ValueChangedEventHandler();
-	/// <summary>
 	/// Interface IUOMControlEvents_Event
 	/// </summary>
+	[System.Runtime.InteropServices.ComEventInterface(typeof(IUOMControlEvents), typeof(IUOMControlEvents_EventProvider))]
 	public interface IUOMControlEvents_Event
 	{
 		void add_KillFocus(IUOMControlEvents_KillFocusEventHandler handler);
@@ -481,12 +471,9 @@ namespace ESRI.ArcGIS.SurveyExt
 	}
 
 	/// <summary>
-	/// Delegate for the ILayerEvents.VisibilityChanged event.
-	/// </summary>
-	public delegate void ILayerEvents_VisibilityChangedEventHandler(bool currentState);
-	/// <summary>
 	/// Interface ILayerEvents_Event
 	/// </summary>
+	[System.Runtime.InteropServices.ComEventInterface(typeof(ESRI.ArcGIS.Carto.ILayerEvents), typeof(ILayerEvents_EventProvider))]
 	public interface ILayerEvents_Event
 	{
 		void add_VisibilityChanged(ILayerEvents_VisibilityChangedEventHandler handler);
@@ -603,12 +590,9 @@ namespace ESRI.ArcGIS.SurveyExt
 	}
 
 	/// <summary>
-	/// Delegate for the IReportInfoEvents.SourceObjectChanged event.
-	/// </summary>
-	public delegate void IReportInfoEvents_SourceObjectChangedEventHandler(bool state);
-	/// <summary>
 	/// Interface IReportInfoEvents_Event
 	/// </summary>
+	[System.Runtime.InteropServices.ComEventInterface(typeof(IReportInfoEvents), typeof(IReportInfoEvents_EventProvider))]
 	public interface IReportInfoEvents_Event
 	{
 		void add_SourceObjectChanged(IReportInfoEvents_SourceObjectChangedEventHandler handler);
@@ -722,20 +706,9 @@ namespace ESRI.ArcGIS.SurveyExt
 	}
 
 	/// <summary>
-	/// Delegate for the IRelEvents.OnChangeRel event.
-	/// </summary>
-	public delegate void IRelEvents_OnChangeRelEventHandler(int relId, ESRI.ArcGIS.SurveyExt.esriSurveyObjectType objectType, int objectId, int firstId, int secondId, int thirdId, int fourthId, int fifthId, int sixthId, int seventhId, bool flag);
-	/// <summary>
-	/// Delegate for the IRelEvents.OnDeleteRel event.
-	/// </summary>
-	public delegate void IRelEvents_OnDeleteRelEventHandler(int relId, ESRI.ArcGIS.SurveyExt.esriSurveyObjectType objectType, int objectId, int firstId, int secondId, int thirdId, int fourthId);
-	/// <summary>
-	/// Delegate for the IRelEvents.OnCreateRel event.
-	/// </summary>
-	public delegate void IRelEvents_OnCreateRelEventHandler(int relId, ESRI.ArcGIS.SurveyExt.esriSurveyObjectType objectType, int objectId, int firstId, int secondId, int thirdId, int fourthId, bool flag);
-	/// <summary>
 	/// Interface IRelEvents_Event
 	/// </summary>
+	[System.Runtime.InteropServices.ComEventInterface(typeof(IRelEvents), typeof(IRelEvents_EventProvider))]
 	public interface IRelEvents_Event
 	{
 		void add_OnChangeRel(IRelEvents_OnChangeRelEventHandler handler);

@@ -84,5 +84,17 @@ namespace ESRI.ArcGIS.SurveyExt
         public virtual extern void set_ShowTips([In] bool show);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void set_Cached([In] bool Cached);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_VisibilityChanged([In] ILayerEvents_VisibilityChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_VisibilityChanged([In] ILayerEvents_VisibilityChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_DataSourceChanged([In] ILayerEventsEx_DataSourceChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_DataSourceChanged([In] ILayerEventsEx_DataSourceChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_DrawingPropsChanged([In] ILayerEventsEx_DrawingPropsChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_DrawingPropsChanged([In] ILayerEventsEx_DrawingPropsChangedEventHandler handler);
     }
 }

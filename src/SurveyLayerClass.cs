@@ -159,5 +159,23 @@ namespace ESRI.ArcGIS.SurveyExt
       [MethodImpl(MethodImplOptions.InternalCall)]
       [return: ComAliasName("ESRI.ArcGIS.esriSystem.OLE_HANDLE")]
       public virtual extern int get_LargeSelectedImage();
+      
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      public virtual extern void add_VisibilityChanged([In] ILayerEvents_VisibilityChangedEventHandler handler);
+      
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      public virtual extern void remove_VisibilityChanged([In] ILayerEvents_VisibilityChangedEventHandler handler);
+      
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      public virtual extern void add_DataSourceChanged([In] ILayerEventsEx_DataSourceChangedEventHandler handler);
+      
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      public virtual extern void remove_DataSourceChanged([In] ILayerEventsEx_DataSourceChangedEventHandler handler);
+      
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      public virtual extern void add_DrawingPropsChanged([In] ILayerEventsEx_DrawingPropsChangedEventHandler handler);
+      
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      public virtual extern void remove_DrawingPropsChanged([In] ILayerEventsEx_DrawingPropsChangedEventHandler handler);
    }
 }

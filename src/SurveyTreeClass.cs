@@ -34,5 +34,17 @@ namespace ESRI.ArcGIS.SurveyExt
         public virtual extern IDataset GetSelectedItem();
         [DispId(12), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SelectAllItems([In] bool Select);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_SurveyMarkChanged([In] ISurveyTreeEvents_SurveyMarkChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_SurveyMarkChanged([In] ISurveyTreeEvents_SurveyMarkChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_SelectedItemChanged([In] ISurveyTreeEvents_SelectedItemChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_SelectedItemChanged([In] ISurveyTreeEvents_SelectedItemChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_OnDblclckItem([In] ISurveyTreeEvents_OnDblclckItemEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_OnDblclckItem([In] ISurveyTreeEvents_OnDblclckItemEventHandler handler);
     }
 }

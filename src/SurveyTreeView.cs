@@ -9,7 +9,6 @@ using ESRI.ArcGIS.SystemUI;
 using ESRI.ArcGIS.Carto;
 using ESRI.ArcGIS.Catalog;
 using System.Windows.Forms;
-using ESRI.ArcGIS.ADF;
 
 namespace ESRI.ArcGIS.SurveyExt
 {
@@ -66,5 +65,16 @@ namespace ESRI.ArcGIS.SurveyExt
 	public delegate void ISurveyTreeEvents_SelectedItemChangedEventHandler();
 	[ComVisible(false)]
 	public delegate void ISurveyTreeEvents_SurveyMarkChangedEventHandler();
+
+	[ComEventInterface(typeof(ISurveyTreeEvents), typeof(ISurveyTreeEvents_EventProvider))]
+	public interface ISurveyTreeEvents_Event
+	{
+		void add_SurveyMarkChanged(ISurveyTreeEvents_SurveyMarkChangedEventHandler handler);
+		void remove_SurveyMarkChanged(ISurveyTreeEvents_SurveyMarkChangedEventHandler handler);
+		void add_SelectedItemChanged(ISurveyTreeEvents_SelectedItemChangedEventHandler handler);
+		void remove_SelectedItemChanged(ISurveyTreeEvents_SelectedItemChangedEventHandler handler);
+		void add_OnDblclckItem(ISurveyTreeEvents_OnDblclckItemEventHandler handler);
+		void remove_OnDblclckItem(ISurveyTreeEvents_OnDblclckItemEventHandler handler);
+	}
 	#endregion
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using ESRI.ArcGIS.ADF;
 
 namespace ESRI.ArcGIS.SurveyExt
 {
@@ -55,5 +54,13 @@ namespace ESRI.ArcGIS.SurveyExt
     public delegate void IUOMControlEvents_EnterFocusEventHandler();
     [ComVisible(false)]
     public delegate void IUOMControlEvents_KillFocusEventHandler();
+
+    /// <summary>
+    /// The coclass interface: UOMControl names the UOMControlClass coclass for callers.
+    /// </summary>
+    [ComImport, Guid("BFE8D967-95A8-11D5-9937-00105A904F94"), CoClass(typeof(UOMControlClass))]
+    public interface UOMControl : IUOMControl, IUOMControlEvents_Event
+    {
+    }
     #endregion
 }

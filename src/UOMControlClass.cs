@@ -31,5 +31,17 @@ namespace ESRI.ArcGIS.SurveyExt
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(11)]
         public virtual extern void Clear();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_KillFocus([In] IUOMControlEvents_KillFocusEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_KillFocus([In] IUOMControlEvents_KillFocusEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_EnterFocus([In] IUOMControlEvents_EnterFocusEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_EnterFocus([In] IUOMControlEvents_EnterFocusEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_ValueChanged([In] IUOMControlEvents_ValueChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_ValueChanged([In] IUOMControlEvents_ValueChangedEventHandler handler);
     }
 }

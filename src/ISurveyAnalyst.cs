@@ -1,0 +1,6 @@
+namespace ESRI.ArcGIS.SurveyExt
+{
+	public interface ISurveyAnalyst
+	{
+	}
+}

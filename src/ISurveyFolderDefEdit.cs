@@ -1,0 +1,7 @@
+namespace ESRI.ArcGIS.SurveyExt
+{
+	public interface ISurveyFolderDefEdit
+	{
+		string Name { get; }
+	}
+}
