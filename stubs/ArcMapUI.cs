@@ -1,5 +1,5 @@
-// Stand-in for the host application's ArcMapUI type library: declarations only, with just the
-// members that the library re-declares, implements or uses.
+// Stand-in for the host application: declarations of the types of this host type library
+// namespace that the library uses, with only the members it re-declares, implements or uses.
 namespace ESRI.ArcGIS.ArcMapUI
 {
     public interface IMxDocument { }
