@@ -105,9 +105,9 @@ namespace ESRI.ArcGIS.SurveyExt {
         public void remove_DataSourceChanged(ILayerEventsEx_DataSourceChangedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
-                // An empty list skips the loop. Only the first helper whose delegate equals the
+                // An empty or missing list skips the loop. Only the first helper whose delegate equals the
                 // handler is removed. If the same handler was added twice it has two helpers and
                 // two cookies, so it needs two remove calls.
                 bool isDone = ((0 < count) == false);
@@ -168,7 +168,7 @@ namespace ESRI.ArcGIS.SurveyExt {
         public void remove_DrawingPropsChanged(ILayerEventsEx_DrawingPropsChangedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 bool isDone = ((0 < count) == false);
                 while ((isDone == false)) {
@@ -339,7 +339,7 @@ namespace ESRI.ArcGIS.SurveyExt {
         public void remove_KillFocus(ISurveyObjectIdentEvents_KillFocusEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 bool isDone = ((0 < count) == false);
                 while ((isDone == false)) {
@@ -389,7 +389,7 @@ namespace ESRI.ArcGIS.SurveyExt {
         public void remove_EnterFocus(ISurveyObjectIdentEvents_EnterFocusEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 bool isDone = ((0 < count) == false);
                 while ((isDone == false)) {
@@ -439,7 +439,7 @@ namespace ESRI.ArcGIS.SurveyExt {
         public void remove_FieldChanged(ISurveyObjectIdentEvents_FieldChangedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 bool isDone = ((0 < count) == false);
                 while ((isDone == false)) {
@@ -487,7 +487,7 @@ namespace ESRI.ArcGIS.SurveyExt {
         public void remove_ClassSelectionChanged(ISurveyObjectIdentEvents_ClassSelectionChangedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 bool isDone = ((0 < count) == false);
                 while ((isDone == false)) {
@@ -630,7 +630,7 @@ namespace ESRI.ArcGIS.SurveyExt {
         public void remove_OnChange(ISurveyClassEvents_OnChangeEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 bool isDone = ((0 < count) == false);
                 while ((isDone == false)) {
@@ -680,7 +680,7 @@ namespace ESRI.ArcGIS.SurveyExt {
         public void remove_OnDelete(ISurveyClassEvents_OnDeleteEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 bool isDone = ((0 < count) == false);
                 while ((isDone == false)) {
@@ -732,7 +732,7 @@ namespace ESRI.ArcGIS.SurveyExt {
         public void remove_OnCreate(ISurveyClassEvents_OnCreateEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 bool isDone = ((0 < count) == false);
                 while ((isDone == false)) {
@@ -855,7 +855,7 @@ namespace ESRI.ArcGIS.SurveyExt {
         public void remove_SelectionChanged(ISurveyManagerEvents_SelectionChangedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 bool isDone = ((0 < count) == false);
                 while ((isDone == false)) {
@@ -981,7 +981,7 @@ namespace ESRI.ArcGIS.SurveyExt {
         public void remove_NetworkSurveyChanged(ISurveyAnalystEvents_NetworkSurveyChangedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 bool isDone = ((0 < count) == false);
                 while ((isDone == false)) {

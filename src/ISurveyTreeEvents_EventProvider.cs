@@ -48,7 +48,7 @@ namespace ESRI.ArcGIS.SurveyExt
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
 				for ( int i = 0; i < count; i++ )
 				{
 					ISurveyTreeEvents_SinkHelper aEventSinkHelper = (ISurveyTreeEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -91,7 +91,7 @@ namespace ESRI.ArcGIS.SurveyExt
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
 				for ( int i = 0; i < count; i++ )
 				{
 					ISurveyTreeEvents_SinkHelper aEventSinkHelper = (ISurveyTreeEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -132,7 +132,7 @@ namespace ESRI.ArcGIS.SurveyExt
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
 				for ( int i = 0; i < count; i++ )
 				{
 					ISurveyTreeEvents_SinkHelper aEventSinkHelper = (ISurveyTreeEvents_SinkHelper) m_aEventSinkHelpers[i];

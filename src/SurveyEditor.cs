@@ -161,7 +161,7 @@ namespace ESRI.ArcGIS.SurveyExt {
         private System.Runtime.InteropServices.UCOMIConnectionPointContainer m_ConnectionPointContainer;
         /// <summary>
         /// Helpers in the order they were added. It is null before the first add and again after
-        /// the last helper is removed, so a remove needs an earlier add.
+        /// the last helper is removed, and a remove then finds nothing to remove.
         /// </summary>
         private System.Collections.ArrayList m_aEventSinkHelpers;
         /// <summary>
@@ -225,7 +225,7 @@ namespace ESRI.ArcGIS.SurveyExt {
             try {
                 // The count is read once, before the loop. Every branch that removes an element
                 // breaks at once, so the loop never reads past the shortened list.
-                int iEventSinkCount = this.m_aEventSinkHelpers.Count;
+                int iEventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < iEventSinkCount); i++) {
                     ISurveyEditorEvents_SinkHelper pSinkHelper = ((ISurveyEditorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((pSinkHelper.m_SpatialReferenceChangedDelegate != null) 
@@ -285,7 +285,7 @@ namespace ESRI.ArcGIS.SurveyExt {
         public void remove_UOMFormatChanged(ISurveyEditorEvents_UOMFormatChangedEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int iEventSinkCount = this.m_aEventSinkHelpers.Count;
+                int iEventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < iEventSinkCount); i++) {
                     ISurveyEditorEvents_SinkHelper pSinkHelper = ((ISurveyEditorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((pSinkHelper.m_UOMFormatChangedDelegate != null) 
@@ -337,7 +337,7 @@ namespace ESRI.ArcGIS.SurveyExt {
         public void remove_ExplorerStateChanged(ISurveyEditorEvents_ExplorerStateChangedEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int iEventSinkCount = this.m_aEventSinkHelpers.Count;
+                int iEventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < iEventSinkCount); i++) {
                     ISurveyEditorEvents_SinkHelper pSinkHelper = ((ISurveyEditorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((pSinkHelper.m_ExplorerStateChangedDelegate != null) 
@@ -389,7 +389,7 @@ namespace ESRI.ArcGIS.SurveyExt {
         public void remove_OnAbort(ISurveyEditorEvents_OnAbortEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int iEventSinkCount = this.m_aEventSinkHelpers.Count;
+                int iEventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < iEventSinkCount); i++) {
                     ISurveyEditorEvents_SinkHelper pSinkHelper = ((ISurveyEditorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((pSinkHelper.m_OnAbortDelegate != null) 
@@ -440,7 +440,7 @@ namespace ESRI.ArcGIS.SurveyExt {
         public void remove_OnRedo(ISurveyEditorEvents_OnRedoEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int iEventSinkCount = this.m_aEventSinkHelpers.Count;
+                int iEventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < iEventSinkCount); i++) {
                     ISurveyEditorEvents_SinkHelper pSinkHelper = ((ISurveyEditorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((pSinkHelper.m_OnRedoDelegate != null) 
@@ -491,7 +491,7 @@ namespace ESRI.ArcGIS.SurveyExt {
         public void remove_OnUndo(ISurveyEditorEvents_OnUndoEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int iEventSinkCount = this.m_aEventSinkHelpers.Count;
+                int iEventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < iEventSinkCount); i++) {
                     ISurveyEditorEvents_SinkHelper pSinkHelper = ((ISurveyEditorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((pSinkHelper.m_OnUndoDelegate != null) 
@@ -542,7 +542,7 @@ namespace ESRI.ArcGIS.SurveyExt {
         public void remove_OnSaveEdits(ISurveyEditorEvents_OnSaveEditsEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int iEventSinkCount = this.m_aEventSinkHelpers.Count;
+                int iEventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < iEventSinkCount); i++) {
                     ISurveyEditorEvents_SinkHelper pSinkHelper = ((ISurveyEditorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((pSinkHelper.m_OnSaveEditsDelegate != null) 
@@ -593,7 +593,7 @@ namespace ESRI.ArcGIS.SurveyExt {
         public void remove_OnStopEditing(ISurveyEditorEvents_OnStopEditingEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int iEventSinkCount = this.m_aEventSinkHelpers.Count;
+                int iEventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < iEventSinkCount); i++) {
                     ISurveyEditorEvents_SinkHelper pSinkHelper = ((ISurveyEditorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((pSinkHelper.m_OnStopEditingDelegate != null) 
@@ -644,7 +644,7 @@ namespace ESRI.ArcGIS.SurveyExt {
         public void remove_OnStartEditing(ISurveyEditorEvents_OnStartEditingEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int iEventSinkCount = this.m_aEventSinkHelpers.Count;
+                int iEventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < iEventSinkCount); i++) {
                     ISurveyEditorEvents_SinkHelper pSinkHelper = ((ISurveyEditorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((pSinkHelper.m_OnStartEditingDelegate != null) 
@@ -695,7 +695,7 @@ namespace ESRI.ArcGIS.SurveyExt {
         public void remove_ResultSetStackChanged(ISurveyEditorEvents_ResultSetStackChangedEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int iEventSinkCount = this.m_aEventSinkHelpers.Count;
+                int iEventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < iEventSinkCount); i++) {
                     ISurveyEditorEvents_SinkHelper pSinkHelper = ((ISurveyEditorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((pSinkHelper.m_ResultSetStackChangedDelegate != null) 
@@ -746,7 +746,7 @@ namespace ESRI.ArcGIS.SurveyExt {
         public void remove_ActiveObjectChanged(ISurveyEditorEvents_ActiveObjectChangedEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int iEventSinkCount = this.m_aEventSinkHelpers.Count;
+                int iEventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < iEventSinkCount); i++) {
                     ISurveyEditorEvents_SinkHelper pSinkHelper = ((ISurveyEditorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((pSinkHelper.m_ActiveObjectChangedDelegate != null) 
@@ -797,7 +797,7 @@ namespace ESRI.ArcGIS.SurveyExt {
         public void remove_ActiveResultSetChanged(ISurveyEditorEvents_ActiveResultSetChangedEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int iEventSinkCount = this.m_aEventSinkHelpers.Count;
+                int iEventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < iEventSinkCount); i++) {
                     ISurveyEditorEvents_SinkHelper pSinkHelper = ((ISurveyEditorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((pSinkHelper.m_ActiveResultSetChangedDelegate != null) 
@@ -848,7 +848,7 @@ namespace ESRI.ArcGIS.SurveyExt {
         public void remove_TargetSurveyChanged(ISurveyEditorEvents_TargetSurveyChangedEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int iEventSinkCount = this.m_aEventSinkHelpers.Count;
+                int iEventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < iEventSinkCount); i++) {
                     ISurveyEditorEvents_SinkHelper pSinkHelper = ((ISurveyEditorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     if (((pSinkHelper.m_TargetSurveyChangedDelegate != null) 

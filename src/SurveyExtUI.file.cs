@@ -134,7 +134,7 @@ namespace ESRI.ArcGIS.SurveyExt
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
 				// When no helper matches, nothing is unadvised and the call returns without
 				// effect.
 				for ( int i = 0; i < count; i++ )
@@ -186,7 +186,7 @@ namespace ESRI.ArcGIS.SurveyExt
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
 				for ( int i = 0; i < count; i++ )
 				{
 					IPropertyEditEvents_SinkHelper aEventSinkHelper = (IPropertyEditEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -350,7 +350,7 @@ namespace ESRI.ArcGIS.SurveyExt
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
 				for ( int i = 0; i < count; i++ )
 				{
 					IUOMControlEvents_SinkHelper aEventSinkHelper = (IUOMControlEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -393,7 +393,7 @@ namespace ESRI.ArcGIS.SurveyExt
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
 				for ( int i = 0; i < count; i++ )
 				{
 					IUOMControlEvents_SinkHelper aEventSinkHelper = (IUOMControlEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -434,7 +434,7 @@ namespace ESRI.ArcGIS.SurveyExt
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
 				for ( int i = 0; i < count; i++ )
 				{
 					IUOMControlEvents_SinkHelper aEventSinkHelper = (IUOMControlEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -551,7 +551,7 @@ namespace ESRI.ArcGIS.SurveyExt
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
 				for ( int i = 0; i < count; i++ )
 				{
 					ILayerEvents_SinkHelper aEventSinkHelper = (ILayerEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -666,7 +666,7 @@ namespace ESRI.ArcGIS.SurveyExt
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
 				for ( int i = 0; i < count; i++ )
 				{
 					IReportInfoEvents_SinkHelper aEventSinkHelper = (IReportInfoEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -827,7 +827,7 @@ namespace ESRI.ArcGIS.SurveyExt
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
 				for ( int i = 0; i < count; i++ )
 				{
 					IRelEvents_SinkHelper aEventSinkHelper = (IRelEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -870,7 +870,7 @@ namespace ESRI.ArcGIS.SurveyExt
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
 				for ( int i = 0; i < count; i++ )
 				{
 					IRelEvents_SinkHelper aEventSinkHelper = (IRelEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -911,7 +911,7 @@ namespace ESRI.ArcGIS.SurveyExt
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = ( m_aEventSinkHelpers == null ) ? 0 : m_aEventSinkHelpers.Count;
 				for ( int i = 0; i < count; i++ )
 				{
 					IRelEvents_SinkHelper aEventSinkHelper = (IRelEvents_SinkHelper) m_aEventSinkHelpers[i];

@@ -65,6 +65,27 @@ public class ProviderRulesTests
         AssertDisposeReleases<ISurveyAnalystEvents_Event, ISurveyAnalystEvents>(e => e.add_NetworkSurveyChanged(A));
     }
 
+    [Fact]
+    public void RemoveBeforeAnyAddDoesNothingInEveryOtherProvider()
+    {
+        Remove<ILayerEventsEx_Event>(e => e.remove_DataSourceChanged(A));
+        Remove<ISurveyObjectIdentEvents_Event>(e => e.remove_KillFocus(A));
+        Remove<ISurveyClassEvents_Event>(e => e.remove_OnCreate(o => A()));
+        Remove<ISurveyManagerEvents_Event>(e => e.remove_SelectionChanged(A));
+        Remove<ISurveyAnalystEvents_Event>(e => e.remove_NetworkSurveyChanged(A));
+        Remove<IPropertyEditEvents_Event>(e => e.remove_PropertyModified(id => A()));
+        Remove<IUOMControlEvents_Event>(e => e.remove_ValueChanged(A));
+        Remove<ILayerEvents_Event>(e => e.remove_VisibilityChanged(visible => A()));
+        Remove<IReportInfoEvents_Event>(e => e.remove_SourceObjectChanged(disable => A()));
+        Remove<IRelEvents_Event>(e => e.remove_OnDeleteRel((s, t, c, cc, p, pc, r) => A()));
+        Remove<ISurveyTreeEvents_Event>(e => e.remove_OnDblclckItem(A));
+    }
+
+    static void Remove<TEvent>(Action<TEvent> remove)
+    {
+        remove(ComEventRuntime.ProviderFor<TEvent>(new ComEventSource()));
+    }
+
     static void AssertDisposeReleases<TEvent, TSink>(Action<TEvent> add)
     {
         var source = new ComEventSource(typeof(TSink));

@@ -54,10 +54,12 @@ public class SurveyEditorEventsTests
     public void RemovingTheLastHandlerReleasesThePointAndAnAddConnectsAgain()
     {
         var events = Subscribe();
+        events.remove_OnUndo(Undo);
         events.add_OnUndo(Undo);
         events.remove_OnUndo(Undo);
         Assert.True(editor.IsReleased<ISurveyEditorEvents>());
         Assert.Equal(0, editor.AdvisedCount<ISurveyEditorEvents>());
+        events.remove_OnUndo(Undo);
 
         events.add_OnUndo(Undo);
         Assert.False(editor.IsReleased<ISurveyEditorEvents>());
