@@ -51,6 +51,14 @@ namespace ESRI.ArcGIS.SurveyExt
 		}
 
 		/// <summary>
+		/// Dispatch ids 1610678280-1610678281 belong to a read-write property not declared here.
+		/// Each gap method holds one of its two vtable slots, so the members below keep theirs.
+		/// </summary>
+		void _VtblGap1_1();
+
+		void _VtblGap2_1();
+
+		/// <summary>
 		/// Bearing and HorizontalDistance are read-only results of the last computation.
 		/// </summary>
 		[DispId(1610678282)]
