@@ -107,7 +107,7 @@ namespace ESRI.ArcGIS.SurveyExt {
             try {
                 int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
-                // An empty or missing list skips the loop. Only the first helper whose delegate equals the
+                // An empty list skips the loop. Only the first helper whose delegate equals the
                 // handler is removed. If the same handler was added twice it has two helpers and
                 // two cookies, so it needs two remove calls.
                 bool isDone = ((0 < count) == false);
