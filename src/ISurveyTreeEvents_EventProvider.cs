@@ -21,7 +21,7 @@ namespace ESRI.ArcGIS.SurveyExt
 			// ISurveyTreeEvents_SinkHelper does.
 			System.Guid iid = new System.Guid(0x75d1ed91,0x1e08,0x11d5,0xba,0xf7,0xb4,0x8b,0x8e,0x00,0x00,0x00);
 			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pConnectionPoint);
-			m_ConnectionPoint=(System.Runtime.InteropServices.UCOMIConnectionPoint)pConnectionPoint;
+			m_ConnectionPoint=pConnectionPoint;
 			m_aEventSinkHelpers=new System.Collections.ArrayList();
 		}
 

@@ -179,9 +179,9 @@ namespace ESRI.ArcGIS.SurveyExt {
             System.Runtime.InteropServices.UCOMIConnectionPoint pFoundCP = null;
             // The interface id of the outgoing event interface, given as the raw 16 bytes of the
             // Guid. It must match what the container advertises or the lookup fails.
-            System.Guid m_uuid = new System.Guid(new byte[] {241,57,17,87,57,207,212,17,148,123,0,144,39,190,34,153});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref m_uuid, out pFoundCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(pFoundCP));
+            System.Guid iid = new System.Guid(new byte[] {241,57,17,87,57,207,212,17,148,123,0,144,39,190,34,153});
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pFoundCP);
+            this.m_ConnectionPoint = pFoundCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

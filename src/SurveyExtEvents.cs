@@ -64,12 +64,12 @@ namespace ESRI.ArcGIS.SurveyExt {
         private System.Runtime.InteropServices.UCOMIConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.UCOMIConnectionPoint tmp = null;
-            System.Guid tmp2 = new System.Guid(new byte[] {225, 244, 97, 59, 41, 136, 212, 17, 186, 83, 2, 168, 57, 0, 0, 0});
+            System.Runtime.InteropServices.UCOMIConnectionPoint connectionPoint = null;
+            System.Guid iid = new System.Guid(new byte[] {225, 244, 97, 59, 41, 136, 212, 17, 186, 83, 2, 168, 57, 0, 0, 0});
             // The GUID names the outgoing interface whose connection point is wanted. It must
             // match the interface the sink helper implements, or the source cannot call the sink.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint)(tmp);
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             // A new list is made each time Init runs. This replaces the reference that was cleared
             // when the last handler was removed.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -86,16 +86,16 @@ namespace ESRI.ArcGIS.SurveyExt {
                     // the container.
                     Init();
                 }
-                ILayerEventsEx_SinkHelper tmp = new ILayerEventsEx_SinkHelper();
-                int tmp2 = 0;
+                ILayerEventsEx_SinkHelper helper = new ILayerEventsEx_SinkHelper();
+                int cookie = 0;
                 // Each add call registers a new sink with the connection point and gets its own
                 // cookie. The same handler added twice is called twice for every notification.
-                m_ConnectionPoint.Advise(tmp, out tmp2);
+                m_ConnectionPoint.Advise(helper, out cookie);
                 // The cookie is stored only after Advise returns. If Advise throws, the helper is
                 // never added to the list and the handler is not subscribed.
-                tmp.m_dwCookie = tmp2;
-                tmp.m_DataSourceChangedDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                helper.m_dwCookie = cookie;
+                helper.m_DataSourceChangedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -151,14 +151,14 @@ namespace ESRI.ArcGIS.SurveyExt {
                 if ((m_ConnectionPoint == null)) {
                     Init();
                 }
-                ILayerEventsEx_SinkHelper tmp = new ILayerEventsEx_SinkHelper();
-                int tmp2 = 0;
+                ILayerEventsEx_SinkHelper helper = new ILayerEventsEx_SinkHelper();
+                int cookie = 0;
                 // Drawing-property subscriptions have their own helpers and cookies, although they
                 // share the list and the connection point with data-source subscriptions.
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_DrawingPropsChangedDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_DrawingPropsChangedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -304,12 +304,12 @@ namespace ESRI.ArcGIS.SurveyExt {
         private System.Runtime.InteropServices.UCOMIConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.UCOMIConnectionPoint tmp = null;
+            System.Runtime.InteropServices.UCOMIConnectionPoint connectionPoint = null;
             // The GUID names the ISurveyObjectIdentEvents outgoing interface. It must match the
             // interface that the sink helper implements.
-            System.Guid tmp2 = new System.Guid(new byte[] {129, 221, 207, 1, 25, 160, 212, 17, 186, 98, 228, 24, 112, 0, 0, 0});
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint)(tmp);
+            System.Guid iid = new System.Guid(new byte[] {129, 221, 207, 1, 25, 160, 212, 17, 186, 98, 228, 24, 112, 0, 0, 0});
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -319,12 +319,12 @@ namespace ESRI.ArcGIS.SurveyExt {
                 if ((m_ConnectionPoint == null)) {
                     Init();
                 }
-                ISurveyObjectIdentEvents_SinkHelper tmp = new ISurveyObjectIdentEvents_SinkHelper();
-                int tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_KillFocusDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                ISurveyObjectIdentEvents_SinkHelper helper = new ISurveyObjectIdentEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_KillFocusDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -374,12 +374,12 @@ namespace ESRI.ArcGIS.SurveyExt {
                 if ((m_ConnectionPoint == null)) {
                     Init();
                 }
-                ISurveyObjectIdentEvents_SinkHelper tmp = new ISurveyObjectIdentEvents_SinkHelper();
-                int tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_EnterFocusDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                ISurveyObjectIdentEvents_SinkHelper helper = new ISurveyObjectIdentEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_EnterFocusDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -422,14 +422,14 @@ namespace ESRI.ArcGIS.SurveyExt {
                 if ((m_ConnectionPoint == null)) {
                     Init();
                 }
-                ISurveyObjectIdentEvents_SinkHelper tmp = new ISurveyObjectIdentEvents_SinkHelper();
-                int tmp2 = 0;
+                ISurveyObjectIdentEvents_SinkHelper helper = new ISurveyObjectIdentEvents_SinkHelper();
+                int cookie = 0;
                 // Each field-change subscription is a separate COM sink, so the source calls it
                 // once for every notification it raises.
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_FieldChangedDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_FieldChangedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -472,12 +472,12 @@ namespace ESRI.ArcGIS.SurveyExt {
                 if ((m_ConnectionPoint == null)) {
                     Init();
                 }
-                ISurveyObjectIdentEvents_SinkHelper tmp = new ISurveyObjectIdentEvents_SinkHelper();
-                int tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_ClassSelectionChangedDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                ISurveyObjectIdentEvents_SinkHelper helper = new ISurveyObjectIdentEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_ClassSelectionChangedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -600,12 +600,12 @@ namespace ESRI.ArcGIS.SurveyExt {
         private System.Runtime.InteropServices.UCOMIConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.UCOMIConnectionPoint tmp = null;
+            System.Runtime.InteropServices.UCOMIConnectionPoint connectionPoint = null;
             // The GUID names the ISurveyClassEvents outgoing interface that this provider
             // subscribes to.
-            System.Guid tmp2 = new System.Guid(new byte[] {241, 147, 202, 5, 6, 45, 212, 17, 188, 30, 32, 76, 79, 79, 80, 32});
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint)(tmp);
+            System.Guid iid = new System.Guid(new byte[] {241, 147, 202, 5, 6, 45, 212, 17, 188, 30, 32, 76, 79, 79, 80, 32});
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -615,12 +615,12 @@ namespace ESRI.ArcGIS.SurveyExt {
                 if ((m_ConnectionPoint == null)) {
                     Init();
                 }
-                ISurveyClassEvents_SinkHelper tmp = new ISurveyClassEvents_SinkHelper();
-                int tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_OnChangeDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                ISurveyClassEvents_SinkHelper helper = new ISurveyClassEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_OnChangeDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -665,12 +665,12 @@ namespace ESRI.ArcGIS.SurveyExt {
                 if ((m_ConnectionPoint == null)) {
                     Init();
                 }
-                ISurveyClassEvents_SinkHelper tmp = new ISurveyClassEvents_SinkHelper();
-                int tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_OnDeleteDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                ISurveyClassEvents_SinkHelper helper = new ISurveyClassEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_OnDeleteDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -713,12 +713,12 @@ namespace ESRI.ArcGIS.SurveyExt {
                 if ((m_ConnectionPoint == null)) {
                     Init();
                 }
-                ISurveyClassEvents_SinkHelper tmp = new ISurveyClassEvents_SinkHelper();
-                int tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_OnCreateDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                ISurveyClassEvents_SinkHelper helper = new ISurveyClassEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_OnCreateDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -826,11 +826,11 @@ namespace ESRI.ArcGIS.SurveyExt {
         private System.Runtime.InteropServices.UCOMIConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.UCOMIConnectionPoint tmp = null;
+            System.Runtime.InteropServices.UCOMIConnectionPoint connectionPoint = null;
             // The GUID names the ISurveyManagerEvents outgoing interface.
-            System.Guid tmp2 = new System.Guid(new byte[] {33, 25, 49, 238, 46, 253, 212, 17, 186, 203, 188, 240, 193, 0, 0, 0});
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint)(tmp);
+            System.Guid iid = new System.Guid(new byte[] {33, 25, 49, 238, 46, 253, 212, 17, 186, 203, 188, 240, 193, 0, 0, 0});
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -840,12 +840,12 @@ namespace ESRI.ArcGIS.SurveyExt {
                 if ((m_ConnectionPoint == null)) {
                     Init();
                 }
-                ISurveyManagerEvents_SinkHelper tmp = new ISurveyManagerEvents_SinkHelper();
-                int tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_SelectionChangedDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                ISurveyManagerEvents_SinkHelper helper = new ISurveyManagerEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_SelectionChangedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -952,11 +952,11 @@ namespace ESRI.ArcGIS.SurveyExt {
         private System.Runtime.InteropServices.UCOMIConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.UCOMIConnectionPoint tmp = null;
+            System.Runtime.InteropServices.UCOMIConnectionPoint connectionPoint = null;
             // The GUID names the ISurveyAnalystEvents outgoing interface.
-            System.Guid tmp2 = new System.Guid(new byte[] {27, 12, 22, 77, 236, 4, 224, 75, 156, 198, 52, 148, 241, 189, 200, 222});
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint)(tmp);
+            System.Guid iid = new System.Guid(new byte[] {27, 12, 22, 77, 236, 4, 224, 75, 156, 198, 52, 148, 241, 189, 200, 222});
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -966,12 +966,12 @@ namespace ESRI.ArcGIS.SurveyExt {
                 if ((m_ConnectionPoint == null)) {
                     Init();
                 }
-                ISurveyAnalystEvents_SinkHelper tmp = new ISurveyAnalystEvents_SinkHelper();
-                int tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_NetworkSurveyChangedDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                ISurveyAnalystEvents_SinkHelper helper = new ISurveyAnalystEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_NetworkSurveyChangedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);

@@ -98,7 +98,7 @@ namespace ESRI.ArcGIS.SurveyExt
 			// that implements that same interface, which IPropertyEditEvents_SinkHelper does.
 			System.Guid iid = new System.Guid(0xa024f261,0xa9f8,0x11d4,0xba,0x7c,0xfa,0xd3,0xd6,0x00,0x00,0x00);
 			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pConnectionPoint);
-			m_ConnectionPoint=(System.Runtime.InteropServices.UCOMIConnectionPoint)pConnectionPoint;
+			m_ConnectionPoint=pConnectionPoint;
 			m_aEventSinkHelpers=new System.Collections.ArrayList();
 		}
 
@@ -323,7 +323,7 @@ namespace ESRI.ArcGIS.SurveyExt
 			// IUOMControlEvents_SinkHelper does.
 			System.Guid iid = new System.Guid(0x6622020a,0xa1c1,0x11d5,0x92,0x40,0x00,0x50,0x8b,0x48,0xae,0x82);
 			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pConnectionPoint);
-			m_ConnectionPoint=(System.Runtime.InteropServices.UCOMIConnectionPoint)pConnectionPoint;
+			m_ConnectionPoint=pConnectionPoint;
 			m_aEventSinkHelpers=new System.Collections.ArrayList();
 		}
 
@@ -526,7 +526,7 @@ namespace ESRI.ArcGIS.SurveyExt
 			System.Runtime.InteropServices.UCOMIConnectionPoint pConnectionPoint=null;
 			System.Guid iid = new System.Guid(0xbda426b2,0xa692,0x11d2,0xa3,0x00,0x08,0x00,0x09,0xb6,0xf2,0x2b);
 			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pConnectionPoint);
-			m_ConnectionPoint=(System.Runtime.InteropServices.UCOMIConnectionPoint)pConnectionPoint;
+			m_ConnectionPoint=pConnectionPoint;
 			m_aEventSinkHelpers=new System.Collections.ArrayList();
 		}
 
@@ -641,7 +641,7 @@ namespace ESRI.ArcGIS.SurveyExt
 			System.Runtime.InteropServices.UCOMIConnectionPoint pConnectionPoint=null;
 			System.Guid iid = new System.Guid(0x49baf30e,0x5ff6,0x43aa,0x80,0xb9,0x0a,0x7c,0x39,0x70,0xed,0xbe);
 			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pConnectionPoint);
-			m_ConnectionPoint=(System.Runtime.InteropServices.UCOMIConnectionPoint)pConnectionPoint;
+			m_ConnectionPoint=pConnectionPoint;
 			m_aEventSinkHelpers=new System.Collections.ArrayList();
 		}
 
@@ -800,7 +800,7 @@ namespace ESRI.ArcGIS.SurveyExt
 			// IRelEvents_SinkHelper does.
 			System.Guid iid = new System.Guid(0x2cdbb431,0x70e6,0x11d5,0xbb,0x42,0x00,0xd0,0x59,0x0c,0x1e,0x5c);
 			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pConnectionPoint);
-			m_ConnectionPoint=(System.Runtime.InteropServices.UCOMIConnectionPoint)pConnectionPoint;
+			m_ConnectionPoint=pConnectionPoint;
 			m_aEventSinkHelpers=new System.Collections.ArrayList();
 		}
 
