@@ -609,12 +609,12 @@ namespace ESRI.ArcGIS.SurveyExt
 		public int m_dwCookie;
 		public IReportInfoEvents_SourceObjectChangedEventHandler m_SourceObjectChangedDelegate;
 
-		public void SourceObjectChanged(bool state)
+		public void SourceObjectChanged(bool DisablePreviewSave)
 		{
 			if (m_SourceObjectChangedDelegate != null)
 			{
-				// state is forwarded unchanged from the event source.
-				m_SourceObjectChangedDelegate(state);
+				// DisablePreviewSave is forwarded unchanged from the event source.
+				m_SourceObjectChangedDelegate(DisablePreviewSave);
 				return;
 			}
 
@@ -735,37 +735,36 @@ namespace ESRI.ArcGIS.SurveyExt
 		public IRelEvents_OnDeleteRelEventHandler m_OnDeleteRelDelegate;
 		public IRelEvents_OnCreateRelEventHandler m_OnCreateRelDelegate;
 
-		public void OnChangeRel(int relId, ESRI.ArcGIS.SurveyExt.esriSurveyObjectType objectType, int objectId, int firstId, int secondId, int thirdId, int fourthId, int fifthId, int sixthId, int seventhId, bool flag)
+		public void OnChangeRel(int SurveyID, ESRI.ArcGIS.SurveyExt.esriSurveyObjectType RelObjectType, int CompositeObjectID, int CompositeClassID, int OrigPartObjectID, int OrigPartClassID, int OrigRole, int NewPartObjectID, int NewClassID, int NewRole, bool NewActive)
 		{
 			if (m_OnChangeRelDelegate != null)
 			{
 				// All eleven arguments are passed on in the order received, and handlers rely on
 				// that order to tell the ids apart.
-				m_OnChangeRelDelegate(relId, objectType, objectId, firstId, secondId, thirdId, fourthId, fifthId, sixthId, seventhId, flag);
+				m_OnChangeRelDelegate(SurveyID, RelObjectType, CompositeObjectID, CompositeClassID, OrigPartObjectID, OrigPartClassID, OrigRole, NewPartObjectID, NewClassID, NewRole, NewActive);
 				return;
 			}
 
 		}
 
-		public void OnDeleteRel(int relId, ESRI.ArcGIS.SurveyExt.esriSurveyObjectType objectType, int objectId, int firstId, int secondId, int thirdId, int fourthId)
+		public void OnDeleteRel(int SurveyID, ESRI.ArcGIS.SurveyExt.esriSurveyObjectType RelObjectType, int CompositeObjectID, int CompositeClassID, int PartObjectID, int PartClassID, int Role)
 		{
 			if (m_OnDeleteRelDelegate != null)
 			{
-				// OnDeleteRel carries four ids after objectId and no flag, unlike the other two
-				// events.
-				m_OnDeleteRelDelegate(relId, objectType, objectId, firstId, secondId, thirdId, fourthId);
+				// OnDeleteRel carries no Active flag, unlike the other two events.
+				m_OnDeleteRelDelegate(SurveyID, RelObjectType, CompositeObjectID, CompositeClassID, PartObjectID, PartClassID, Role);
 				return;
 			}
 
 		}
 
-		public void OnCreateRel(int relId, ESRI.ArcGIS.SurveyExt.esriSurveyObjectType objectType, int objectId, int firstId, int secondId, int thirdId, int fourthId, bool flag)
+		public void OnCreateRel(int SurveyID, ESRI.ArcGIS.SurveyExt.esriSurveyObjectType RelObjectType, int CompositeObjectID, int CompositeClassID, int PartObjectID, int PartClassID, int Role, bool Active)
 		{
 			if (m_OnCreateRelDelegate != null)
 			{
-				// OnCreateRel carries four ids after objectId plus the flag. OnChangeRel carries
-				// seven.
-				m_OnCreateRelDelegate(relId, objectType, objectId, firstId, secondId, thirdId, fourthId, flag);
+				// OnCreateRel carries one part and role plus Active. OnChangeRel carries the
+				// original and the new part and role.
+				m_OnCreateRelDelegate(SurveyID, RelObjectType, CompositeObjectID, CompositeClassID, PartObjectID, PartClassID, Role, Active);
 				return;
 			}
 
