@@ -2,7 +2,7 @@ namespace ESRI.ArcGIS.SurveyExt {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    #region 接口
+    #region Interfaces
 
     /// <summary>
     /// Drawing aid for angles; it redeclares the ISurveyFeedback members first so its vtable slots

@@ -9,8 +9,8 @@ namespace ESRI.ArcGIS.SurveyExt
 	/// </summary>
 	[Guid("b179ce9c-4822-11d4-ba1a-345b85000000")]
 	[ComImport]
-    [TypeLibType(2)]
-	[ClassInterface((short) 0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	public class GxScalarReferencesFolderClass : IGxScalarReferencesFolder, GxScalarReferencesFolder,ESRI.ArcGIS.Catalog.IGxObject,ESRI.ArcGIS.Catalog.IGxObjectUI,ESRI.ArcGIS.Catalog.IGxObjectEdit,ESRI.ArcGIS.Catalog.IGxObjectContainer,ESRI.ArcGIS.Catalog.IGxPasteTarget,ESRI.ArcGIS.Catalog.IGxCachedObjects
 	{
 		/// <summary>

@@ -9,8 +9,8 @@ namespace ESRI.ArcGIS.SurveyExt
 	/// </summary>
 	[Guid("b179cea1-4822-11d4-ba1a-345b85000000")]
 	[ComImport]
-    [TypeLibType(2)]
-	[ClassInterface((short) 0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	public class GxScalarReferencesFolderMenuClass : ESRI.ArcGIS.SystemUI.IMenuDef, GxScalarReferencesFolderMenu
 	{
 

@@ -9,8 +9,8 @@ namespace ESRI.ArcGIS.SurveyExt
 	/// </summary>
 	[Guid("b3a641c2-d30d-11d2-ab0b-00c04fa37b82")]
 	[ComImport]
-    [TypeLibType(2)]
-	[ClassInterface((short) 0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	public class GxSurveyClass : IGxSurvey, GxSurvey,ESRI.ArcGIS.Catalog.IGxDataset,ESRI.ArcGIS.Catalog.IGxObject,ESRI.ArcGIS.Catalog.IGxObjectUI,ESRI.ArcGIS.Catalog.IGxObjectContainer,ESRI.ArcGIS.Catalog.IGxPasteTarget,ESRI.ArcGIS.Catalog.IGxCachedObjects,ESRI.ArcGIS.Catalog.IGxObjectEdit,ESRI.ArcGIS.Geodatabase.IMetadata
 	{
 		/// <summary>

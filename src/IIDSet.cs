@@ -11,7 +11,7 @@ namespace ESRI.ArcGIS.SurveyExt
 	[Guid("D9C04C61-314E-11D4-BC20-204C4F4F5020")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	[ComImport]
-	[TypeLibType(256)]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	public interface IIDSet
 	{
 		[DispId(1610678272)]

@@ -6,7 +6,7 @@ namespace ESRI.ArcGIS.SurveyExt
 	/// <summary>
 	/// Vtable-bound COM import, so adding or reordering members shifts every later slot.
 	/// </summary>
-	[TypeLibType(256)]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	[ComImport]
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	[Guid("006BBA31-E838-11D3-93A6-009027BE2299")]

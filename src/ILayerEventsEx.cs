@@ -21,7 +21,7 @@ namespace ESRI.ArcGIS.SurveyExt
 	/// </summary>
 	[Guid("3B61F4E1-8829-11D4-BA53-02A839000000")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-	[TypeLibType(256)]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	[ComImport]
 	public interface ILayerEventsEx
 	{

@@ -6,7 +6,7 @@ namespace ESRI.ArcGIS.SurveyExt
 	/// <summary>
 	/// IUnknown-based import; the single method occupies the first slot after IUnknown.
 	/// </summary>
-	[TypeLibType(256)]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	[ComImport]
 	[Guid("1E443ED9-C475-11D4-91FF-00508B48AE82")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]

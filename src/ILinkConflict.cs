@@ -11,7 +11,7 @@ namespace ESRI.ArcGIS.SurveyExt
 	[Guid("E52409E1-C5BE-11D4-9AC5-00104B47DEC1")]
 	[ComImport]
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-	[TypeLibType(256)]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	public interface ILinkConflict
 	{
 		[DispId(1610678272)]

@@ -7,7 +7,7 @@ namespace ESRI.ArcGIS.SurveyExt
 	/// <summary>
 	/// Vtable-bound COM import with one method.
 	/// </summary>
-	[TypeLibType(256)]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	[ComImport]
 	[Guid("10991AD2-C6A2-11D4-9AC5-00104B47DEC1")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]

@@ -11,7 +11,7 @@ namespace ESRI.ArcGIS.SurveyExt
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	[Guid("1E443EDB-C475-11D4-91FF-00508B48AE82")]
 	[ComImport]
-	[TypeLibType(256)]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	public interface ILinkConflictDlg
 	{
 		/// <summary>

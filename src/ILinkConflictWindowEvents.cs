@@ -41,7 +41,7 @@ namespace ESRI.ArcGIS.SurveyExt
 	[ComImport]
 	[Guid("6C927AB7-C44A-11D4-91FF-00508B48AE82")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-	[TypeLibType(256)]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	public interface ILinkConflictWindowEvents
 	{
 		/// <summary>

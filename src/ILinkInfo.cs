@@ -8,7 +8,7 @@ namespace ESRI.ArcGIS.SurveyExt
 	/// <summary>
 	/// Read-only COM view of a link; every member is a getter.
 	/// </summary>
-	[TypeLibType(256)]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	[ComImport]
 	[Guid("6AFD0448-947E-11D4-91F5-00508B48AE82")]

@@ -10,7 +10,7 @@ namespace ESRI.ArcGIS.SurveyExt
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	[Guid("5075F8C7-A53B-11D4-BA77-144918000000")]
 	[ComImport]
-	[TypeLibType(256)]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	public interface IListValueDomain : IValueDomain
 	{
 		[DispId(1610678272)]

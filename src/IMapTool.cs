@@ -9,7 +9,7 @@ namespace ESRI.ArcGIS.SurveyExt
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	[Guid("54DB2EC1-E872-11D4-BAB7-AAC199000000")]
 	[ComImport]
-	[TypeLibType(256)]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	public interface IMapTool
 	{
 		/// <summary>

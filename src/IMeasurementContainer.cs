@@ -8,7 +8,7 @@ namespace ESRI.ArcGIS.SurveyExt
 	/// </summary>
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	[Guid("661FFAF6-E911-11D3-93A6-009027BE2299")]
-	[TypeLibType(256)]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	[ComImport]
 	public interface IMeasurementContainer
 	{

@@ -6,7 +6,7 @@ namespace ESRI.ArcGIS.SurveyExt
 	/// <summary>
 	/// Derives from IResultSetDef; the base members come first in the vtable.
 	/// </summary>
-	[TypeLibType(256)]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	[ComImport]
 	[Guid("A4AE6AD1-17D0-11D5-BAF3-7E38D9000000")]

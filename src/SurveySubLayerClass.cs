@@ -13,7 +13,7 @@ namespace ESRI.ArcGIS.SurveyExt
     /// runtime supplies the bodies and a missing registration fails at creation, not at compile
     /// time. Layer events are exposed through the two source interfaces.
     /// </summary>
-    [ComImport, ComSourceInterfaces(typeof(ILayerEvents), typeof(ILayerEventsEx)), Guid("959FC3C1-10A8-11D5-BAE9-C8AA62000000"), TypeLibType(2), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, ComSourceInterfaces(typeof(ILayerEvents), typeof(ILayerEventsEx)), Guid("959FC3C1-10A8-11D5-BAE9-C8AA62000000"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class SurveySubLayerClass : ISurveySubLayer, SurveySubLayer, ILayerEvents_Event, ILayer, ILayerEventsEx_Event
     {
         /// <summary>

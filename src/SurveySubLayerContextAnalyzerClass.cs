@@ -10,7 +10,7 @@ namespace ESRI.ArcGIS.SurveyExt
     /// Decides which context menu to show for a right-clicked object; the menu comes back as a UID
     /// naming the menu class.
     /// </summary>
-    [ComImport, Guid("1137FAA4-10A8-11D5-BAE9-C8AA62000000"), ClassInterface(ClassInterfaceType.None), TypeLibType(2)]
+    [ComImport, Guid("1137FAA4-10A8-11D5-BAE9-C8AA62000000"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class SurveySubLayerContextAnalyzerClass : SurveySubLayerContextAnalyzer, IContextAnalyzer
     {
         /// <summary>

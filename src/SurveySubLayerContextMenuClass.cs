@@ -10,7 +10,7 @@ namespace ESRI.ArcGIS.SurveyExt
     /// Shortcut menu definition; the framework asks for ItemCount and then calls GetItemInfo once
     /// per position.
     /// </summary>
-    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("1137FAA6-10A8-11D5-BAE9-C8AA62000000"), TypeLibType(2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("1137FAA6-10A8-11D5-BAE9-C8AA62000000"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class SurveySubLayerContextMenuClass : SurveySubLayerContextMenu, IMenuDef, IShortcutMenu
     {
         [return: MarshalAs(UnmanagedType.BStr)]

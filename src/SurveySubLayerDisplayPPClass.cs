@@ -10,7 +10,7 @@ namespace ESRI.ArcGIS.SurveyExt
     /// Property page for sub-layer display settings, following the OLE IPropertyPage protocol plus
     /// ArcObjects page context.
     /// </summary>
-    [ComImport, Guid("69D3F679-10F1-11D5-BAE9-C8AA62000000"), ClassInterface(ClassInterfaceType.None), TypeLibType(2)]
+    [ComImport, Guid("69D3F679-10F1-11D5-BAE9-C8AA62000000"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class SurveySubLayerDisplayPPClass : IPropertyPage, SurveySubLayerDisplayPP, IPropertyPageContext
     {
         /// <summary>

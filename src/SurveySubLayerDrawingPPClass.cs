@@ -10,7 +10,7 @@ namespace ESRI.ArcGIS.SurveyExt
     /// Property page for sub-layer drawing settings; same page protocol and call order as the
     /// display page.
     /// </summary>
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(2), Guid("1137FAA8-10A8-11D5-BAE9-C8AA62000000")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("1137FAA8-10A8-11D5-BAE9-C8AA62000000")]
     public class SurveySubLayerDrawingPPClass : SurveySubLayerDrawingPP, IPropertyPage, IPropertyPageContext
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace ESRI.ArcGIS.SurveyExt
     /// <summary>
     /// Tree control listing surveys; events are raised through ISurveyTreeEvents.
     /// </summary>
-    [ComImport, Guid("F3D64794-1E05-11D5-BAF7-B48B8E000000"), ComSourceInterfaces(typeof(ISurveyTreeEvents)), ClassInterface(ClassInterfaceType.None), TypeLibType(2)]
+    [ComImport, Guid("F3D64794-1E05-11D5-BAF7-B48B8E000000"), ComSourceInterfaces(typeof(ISurveyTreeEvents)), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class SurveyTreeClass : ISurveyTree, SurveyTree, ISurveyTreeEvents_Event
     {
         /// <summary>
@@ -20,7 +20,7 @@ namespace ESRI.ArcGIS.SurveyExt
         /// <summary>
         /// DispId -512 is the standard OLE font property; this is the by-value put form.
         /// </summary>
-        [DispId(-512), TypeLibFunc(12), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(-512), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void let_Font([In, ComAliasName("stdole.IFontDisp"), MarshalAs(UnmanagedType.Interface)] IFontDisp Font);
         /// <summary>
         /// DoClone asks for a copy of the enumeration; with both include flags false the result

@@ -8,7 +8,7 @@ namespace ESRI.ArcGIS.SurveyExt
     /// Tacheometry computation; standard deviations for setup and polar measurement are assigned
     /// before Compute.
     /// </summary>
-    [ComImport, Guid("DA7F0E80-5F31-11D5-922D-00508B48AE82"), ClassInterface(ClassInterfaceType.None), TypeLibType(2)]
+    [ComImport, Guid("DA7F0E80-5F31-11D5-922D-00508B48AE82"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class TacheometryMethodClass : ITacheometryMethod, TacheometryMethod, IComputationMethod, IStdDevInstrumentSetup, IStdDevPolarMeasurement
     {
         /// <summary>

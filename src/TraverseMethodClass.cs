@@ -8,7 +8,7 @@ namespace ESRI.ArcGIS.SurveyExt
     /// Traverse computation; assign setup and polar measurement standard deviations before calling
     /// Compute.
     /// </summary>
-    [ComImport, Guid("DAC74743-E87A-11D3-93A6-009027BE2299"), ClassInterface(ClassInterfaceType.None), TypeLibType(2)]
+    [ComImport, Guid("DAC74743-E87A-11D3-93A6-009027BE2299"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class TraverseMethodClass : ITraverseMethod, TraverseMethod, IComputationMethod, IStdDevInstrumentSetup, IStdDevPolarMeasurement
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

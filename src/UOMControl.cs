@@ -36,11 +36,11 @@ namespace ESRI.ArcGIS.SurveyExt
     [ComImport, Guid("6622020A-A1C1-11D5-9240-00508B48AE82"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface IUOMControlEvents
     {
-        [DispId(1)]
+        [DispId((int)DISPID_IUOMControlEvents.DISPID_IUOMControlEvents_ValueChanged)]
         void ValueChanged();
-        [DispId(2)]
+        [DispId((int)DISPID_IUOMControlEvents.DISPID_IUOMControlEvents_EnterFocus)]
         void EnterFocus();
-        [DispId(3)]
+        [DispId((int)DISPID_IUOMControlEvents.DISPID_IUOMControlEvents_KillFocus)]
         void KillFocus();
     }
 

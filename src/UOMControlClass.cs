@@ -8,7 +8,7 @@ namespace ESRI.ArcGIS.SurveyExt
     /// <summary>
     /// Unit-of-measure input control; value change notifications come through IUOMControlEvents.
     /// </summary>
-    [ComImport, ComSourceInterfaces(typeof(IUOMControlEvents)), Guid("BFE8D968-95A8-11D5-9937-00105A904F94"), ClassInterface(ClassInterfaceType.None), TypeLibType(2)]
+    [ComImport, ComSourceInterfaces(typeof(IUOMControlEvents)), Guid("BFE8D968-95A8-11D5-9937-00105A904F94"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class UOMControlClass : IUOMControl, UOMControl, IUOMControlEvents_Event
     {
         /// <summary>
