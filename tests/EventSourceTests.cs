@@ -5,9 +5,9 @@ using ESRI.ArcGIS.SurveyExt;
 using HostStandIns;
 using Xunit;
 
-// J3-J13: a caller subscribes through X_Event on a host object; the stand-in runtime step creates
+// A caller subscribes through X_Event on a host object; the stand-in runtime step creates
 // the provider that [ComEventInterface] names; the source calls the advised sinks.
-public class EventSourceJobsTests
+public class EventSourceTests
 {
     readonly List<string> got = new List<string>();
 
@@ -31,7 +31,7 @@ public class EventSourceJobsTests
     }
 
     [Fact]
-    public void J3_LayerEventsEx()
+    public void LayerEventsEx()
     {
         var layer = new ComEventSource(typeof(ILayerEventsEx));
         var events = Subscribe<ILayerEventsEx_Event>(layer);
@@ -48,7 +48,7 @@ public class EventSourceJobsTests
     }
 
     [Fact]
-    public void J4_SurveyObjectIdentEvents()
+    public void SurveyObjectIdentEvents()
     {
         var ident = new ComEventSource(typeof(ISurveyObjectIdentEvents));
         var events = Subscribe<ISurveyObjectIdentEvents_Event>(ident);
@@ -73,7 +73,7 @@ public class EventSourceJobsTests
     }
 
     [Fact]
-    public void J5_SurveyClassEvents()
+    public void SurveyClassEvents()
     {
         var surveyClass = new ComEventSource(typeof(ISurveyClassEvents));
         var events = Subscribe<ISurveyClassEvents_Event>(surveyClass);
@@ -99,7 +99,7 @@ public class EventSourceJobsTests
     }
 
     [Fact]
-    public void J6_SurveyManagerEvents()
+    public void SurveyManagerEvents()
     {
         var manager = new ComEventSource(typeof(ISurveyManagerEvents));
         var events = Subscribe<ISurveyManagerEvents_Event>(manager);
@@ -112,7 +112,7 @@ public class EventSourceJobsTests
     }
 
     [Fact]
-    public void J7_SurveyAnalystEvents()
+    public void SurveyAnalystEvents()
     {
         var analyst = new ComEventSource(typeof(ISurveyAnalystEvents));
         var events = Subscribe<ISurveyAnalystEvents_Event>(analyst);
@@ -125,7 +125,7 @@ public class EventSourceJobsTests
     }
 
     [Fact]
-    public void J8_PropertyEditEvents()
+    public void PropertyEditEvents()
     {
         var editor = new ComEventSource(typeof(IPropertyEditEvents));
         var events = Subscribe<IPropertyEditEvents_Event>(editor);
@@ -152,7 +152,7 @@ public class EventSourceJobsTests
     }
 
     [Fact]
-    public void J9_UOMControlEvents()
+    public void UOMControlEvents()
     {
         var control = new ComEventSource(typeof(IUOMControlEvents));
         var events = Subscribe<IUOMControlEvents_Event>(control);
@@ -173,7 +173,7 @@ public class EventSourceJobsTests
     }
 
     [Fact]
-    public void J10_HostLayerEvents()
+    public void HostLayerEvents()
     {
         var layer = new ComEventSource(typeof(ESRI.ArcGIS.Carto.ILayerEvents));
         var events = Subscribe<ILayerEvents_Event>(layer);
@@ -187,7 +187,7 @@ public class EventSourceJobsTests
     }
 
     [Fact]
-    public void J11_ReportInfoEvents()
+    public void ReportInfoEvents()
     {
         var report = new ComEventSource(typeof(IReportInfoEvents));
         var events = Subscribe<IReportInfoEvents_Event>(report);
@@ -201,7 +201,7 @@ public class EventSourceJobsTests
     }
 
     [Fact]
-    public void J12_RelEvents()
+    public void RelEvents()
     {
         var rels = new ComEventSource(typeof(IRelEvents));
         var events = Subscribe<IRelEvents_Event>(rels);
@@ -223,7 +223,7 @@ public class EventSourceJobsTests
     }
 
     [Fact]
-    public void J13_SurveyTreeEvents()
+    public void SurveyTreeEvents()
     {
         var tree = new ComEventSource(typeof(ISurveyTreeEvents));
         var events = Subscribe<ISurveyTreeEvents_Event>(tree);
