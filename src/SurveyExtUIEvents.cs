@@ -751,7 +751,8 @@ namespace ESRI.ArcGIS.SurveyExt
 		{
 			if (m_OnDeleteRelDelegate != null)
 			{
-				// OnDeleteRel carries no Active flag, unlike the other two events.
+				// OnDeleteRel carries four ids after CompositeObjectID and no Active flag, unlike
+				// the other two events.
 				m_OnDeleteRelDelegate(SurveyID, RelObjectType, CompositeObjectID, CompositeClassID, PartObjectID, PartClassID, Role);
 				return;
 			}
@@ -762,8 +763,8 @@ namespace ESRI.ArcGIS.SurveyExt
 		{
 			if (m_OnCreateRelDelegate != null)
 			{
-				// OnCreateRel carries one part and role plus Active. OnChangeRel carries the
-				// original and the new part and role.
+				// OnCreateRel carries four ids after CompositeObjectID plus Active. OnChangeRel
+				// carries seven.
 				m_OnCreateRelDelegate(SurveyID, RelObjectType, CompositeObjectID, CompositeClassID, PartObjectID, PartClassID, Role, Active);
 				return;
 			}
